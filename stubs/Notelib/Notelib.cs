@@ -1,6 +1,6 @@
 // Stand-in for the maker's Brimeto.Notelib library, which is not to be had here.
 // It holds only what the Testing API names: the bitmap type that ITestHarness.TakeScreenshot
-// takes, and the NLCommon namespace that INativeTestClient.cs imports.
+// takes, and the NLCommon namespace that ITestClient.cs imports.
 
 namespace Brimeto.Notelib
 {
